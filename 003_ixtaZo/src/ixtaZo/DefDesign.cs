@@ -100,7 +100,7 @@ namespace ixtaZo
         /// items and the strings that cmbNavtemp_SelectedIndexChanged stores in NavTemp. Any
         /// unknown or empty name falls back to Office2003Silver.
         /// </summary>
-        private MyWorld.Controls.OutlookNav.NavigateBarColorTable convertTemp(string str)
+        internal static MyWorld.Controls.OutlookNav.NavigateBarColorTable convertTemp(string str)
         {
             switch (str)
             {

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Contacts.Controls
+{
+    public class BaseControl : UserControl
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ixtaZo
+{
+    public class ListOfProperties
+    {
+    }
+}
