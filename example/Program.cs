@@ -6,19 +6,18 @@ using SKYPE4COMLib;
 // the controls' side by calling the multicasters as the controls' COM events would.
 class Program
 {
-    class ExampleUser : User { public override string ToString() { return "user echo123"; } }
     class ExampleUsers : UserCollection { public override string ToString() { return "users echo123, echo456"; } }
     class ExampleCall : Call { public override string ToString() { return "call 1"; } }
 
     static void Main()
     {
-        User user = new ExampleUser();
+        User user = new SkypeClass().get_User("dana.levi");
         UserCollection users = new ExampleUsers();
         Call call = new ExampleCall();
 
         AxSkypeContactCombo combo = new AxSkypeContactCombo();
-        combo.SelectionChange += (s, e) => Console.WriteLine("combo SelectionChange: {0}", e.user);
-        combo.OnlineStatusChange += (s, e) => Console.WriteLine("combo OnlineStatusChange: {0}, {1}", e.user, e.status);
+        combo.SelectionChange += (s, e) => Console.WriteLine("combo SelectionChange: user {0}", e.user.OnlineStatus);
+        combo.OnlineStatusChange += (s, e) => Console.WriteLine("combo OnlineStatusChange: user {0}, {1}", e.user.OnlineStatus, e.status);
         combo.CallStatusChange += (s, e) => Console.WriteLine("combo CallStatusChange: {0}, {1}", e.call, e.status);
         combo.ConnectionStatusEvent += (s, e) => Console.WriteLine("combo ConnectionStatusEvent: {0}", e.isConnected);
         combo.LoadingFinished += (s, e) => Console.WriteLine("combo LoadingFinished, sender is the combo: {0}", s == combo);
@@ -31,13 +30,13 @@ class Program
 
         AxSkypeContactList list = new AxSkypeContactList();
         list.SelectionChange += (s, e) => Console.WriteLine("list SelectionChange: {0}", e.users);
-        list.OnlineStatusChange += (s, e) => Console.WriteLine("list OnlineStatusChange: {0}, {1}", e.user, e.status);
+        list.OnlineStatusChange += (s, e) => Console.WriteLine("list OnlineStatusChange: user {0}, {1}", e.user.OnlineStatus, e.status);
         list.CallStatusChange += (s, e) => Console.WriteLine("list CallStatusChange: {0}, {1}", e.call, e.status);
         list.ConnectionStatusEvent += (s, e) => Console.WriteLine("list ConnectionStatusEvent: {0}", e.isConnected);
         list.CustomEvent += (s, e) => Console.WriteLine("list CustomEvent: {0}, {1}", e.id, e.users);
         list.LoadingFinished += (s, e) => Console.WriteLine("list LoadingFinished");
-        list.DoubleClickEvent += (s, e) => Console.WriteLine("list DoubleClickEvent: {0}", e.user);
-        list.ReturnClick += (s, e) => Console.WriteLine("list ReturnClick: {0}", e.user);
+        list.DoubleClickEvent += (s, e) => Console.WriteLine("list DoubleClickEvent: user {0}", e.user.OnlineStatus);
+        list.ReturnClick += (s, e) => Console.WriteLine("list ReturnClick: user {0}", e.user.OnlineStatus);
         list.EscClick += (s, e) => Console.WriteLine("list EscClick, sender is the list: {0}", s == list);
         AxSkypeContactListEventMulticaster listEvents = new AxSkypeContactListEventMulticaster(list);
         listEvents.SelectionChange(users);

@@ -56,6 +56,51 @@ static class Helpers
         WhenOpens(form => form.Modal, answer);
     }
 
+    /// <summary>
+    /// Runs act and gives the text of the last message box that it shows (null for none). Each
+    /// input box that it shows on the way gets the next of answers; one with no answer left, or a
+    /// null answer, is cancelled.
+    /// </summary>
+    public static string MessageOf(Action act, params string[] answers)
+    {
+        string message = null;
+        int answered = 0;
+        Timer timer = new Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+            Form form = Application.OpenForms.Count > 0 ? Application.OpenForms[Application.OpenForms.Count - 1] : null;
+            if (form == null || !form.Modal)
+                return;
+            FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (text != null)
+            {
+                message = (string)text.GetValue(form);
+                form.Close();
+                return;
+            }
+            string answer = answered < answers.Length ? answers[answered++] : null;
+            if (answer == null)
+            {
+                ((Button)form.CancelButton).PerformClick();
+                return;
+            }
+            foreach (Control control in form.Controls)
+                if (control is TextBox)
+                    control.Text = answer;
+            ((Button)form.AcceptButton).PerformClick();
+        };
+        timer.Start();
+        try
+        {
+            act();
+        }
+        finally
+        {
+            timer.Dispose();
+        }
+        return message;
+    }
+
     public static void CloseOpenForms()
     {
         for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
@@ -98,13 +143,19 @@ class StandIn : IDisposable
     public readonly string Address = Helpers.FreeAddress();
     StandInServer server;
 
-    public StandIn(string contacts)
+    public StandIn(string contacts, string mails = "", string events = "", string skypeUsers = "")
     {
         Directory.CreateDirectory(Folder);
         File.WriteAllText(Path.Combine(Folder, "account.txt"), "me@example.com\nsecret\n");
         File.WriteAllText(Path.Combine(Folder, "contacts.xml"), "<feed>" + contacts + "</feed>");
+        File.WriteAllText(Path.Combine(Folder, "mails.xml"), "<feed>" + mails + "</feed>");
+        File.WriteAllText(Path.Combine(Folder, "calendar.xml"), "<feed>" + events + "</feed>");
+        File.WriteAllText(Path.Combine(Folder, "skype.txt"), skypeUsers);
+        Environment.SetEnvironmentVariable("SKYPE_USERS", Path.Combine(Folder, "skype.txt"));
         ixtaZo.Properties.Settings settings = ixtaZo.Properties.Settings.Default;
         settings["Google_ContactsUrl"] = Address + "contacts";
+        settings["Google_MailFeedUrl"] = Address + "mail/feed/atom";
+        settings["Google_CalendarUrl"] = Address + "calendar";
         settings.Google_User = "me@example.com";
         settings.Google_Password = ixtaZo.Connect.basicEncrypt("secret");
     }

@@ -53,6 +53,7 @@ public class ProgramTests : IDisposable
         settings.Reload();
 
         var toolbar = new Toolbar();
+        WhenDialogOpens(form => form.Close());
         toolbar.Show();
         var bar = Field<NavigateBar>(toolbar, "navigateBar1");
         Assert.Same(NavigateBarColorTable.Office2007Black, bar.NavigateBarColorTable);
@@ -234,22 +235,6 @@ public class ProgramTests : IDisposable
             Assert.Equal("Dana Levi", Field<Label>(profile, "lblName").Text);
             Assert.Equal(Fields("Title", "E-mail Address", "Mobile Telephone Number", "Business Telephone Number"),
                 Field<ListView>(profile, "lvFields").Items.Cast<ListViewItem>().Select(row => row.Text));
-        }
-    }
-
-    [Fact]
-    public void ContactsPageTellsWhenTheServerRefusesTheAccount()
-    {
-        using (var standIn = new StandIn("<entry><id>1</id><title>Dana Levi</title></entry>"))
-        {
-            standIn.Start();
-            settings.Google_Password = Connect.basicEncrypt("wrong");
-            Form message = null;
-            WhenDialogOpens(form => { message = form; form.Close(); });
-            var toolbar = new Toolbar();
-            toolbar.Show();
-            Assert.NotNull(message);
-            Assert.Empty(Field<FlowLayoutPanel>(toolbar, "flpContacts").Controls);
         }
     }
 

@@ -6,11 +6,10 @@ using Xunit;
 
 public class SkypeTests
 {
-    class TestUser : User { }
     class TestUsers : UserCollection { }
     class TestCall : Call { }
 
-    readonly User user = new TestUser();
+    readonly User user = new SkypeClass().get_User("echo123");
     readonly UserCollection users = new TestUsers();
     readonly Call call = new TestCall();
 

@@ -1,6 +1,7 @@
 namespace SKYPE4COMLib
 {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     /// <summary>
@@ -21,9 +22,35 @@ namespace SKYPE4COMLib
     {
     }
 
+    /// <summary>
+    /// The Skype client itself, which gives its users by name.
+    /// </summary>
+    [Guid("EF0A523F-5B40-4EB3-96AC-E0100FA4BAF9"), TypeLibType(4160), ComImport]
+    public interface ISkype
+    {
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        User get_User([In, MarshalAs(UnmanagedType.BStr)] string Username = "");
+    }
+
+    [Guid("EF0A523F-5B40-4EB3-96AC-E0100FA4BAF9"), CoClass(typeof(SkypeClass)), ComImport]
+    public interface Skype : ISkype
+    {
+    }
+
+    [Guid("DDE68AA1-3819-474B-89E0-12B72D39FA1C"), TypeLibType(2), ComImport, ClassInterface(ClassInterfaceType.None)]
+    public class SkypeClass : ISkype, Skype
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern User get_User([In, MarshalAs(UnmanagedType.BStr)] string Username = "");
+    }
+
     [Guid("F0FF8BC1-F425-4D4F-935A-A9AD3B5E946C"), TypeLibType(4160), ComImport]
     public interface User
     {
+        [DispId(5)]
+        TOnlineStatus OnlineStatus { get; }
     }
 
     [Guid("CDD96F91-D344-46D6-8CDB-B9195CE11EF8"), TypeLibType(4160), ComImport]

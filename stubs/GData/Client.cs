@@ -36,12 +36,17 @@ namespace Google.GData.Client
 
     public class FeedQuery
     {
+        readonly string uri;
+
         public FeedQuery(string uri)
         {
-            Uri = new Uri(uri);
+            this.uri = uri;
         }
 
-        public Uri Uri { get; private set; }
+        public virtual Uri Uri
+        {
+            get { return new Uri(uri); }
+        }
     }
 
     public class Feed<T>
@@ -85,6 +90,23 @@ namespace Google.GData.Client
             XmlDocument document = new XmlDocument();
             document.Load(Query(uri, null));
             return document;
+        }
+
+        /// <summary>
+        /// Sends the entry to uri with the method (POST adds, PUT replaces) and returns the
+        /// server's answer.
+        /// </summary>
+        public XmlDocument Send(Uri uri, string method, XmlDocument entry)
+        {
+            HttpWebRequest request = CreateRequest(uri, method);
+            request.ContentType = "application/atom+xml";
+            byte[] bytes = Encoding.UTF8.GetBytes(entry.OuterXml);
+            using (Stream stream = request.GetRequestStream())
+                stream.Write(bytes, 0, bytes.Length);
+            XmlDocument answer = new XmlDocument();
+            using (HttpWebResponse response = Send(request))
+                answer.Load(response.GetResponseStream());
+            return answer;
         }
 
         HttpWebRequest CreateRequest(Uri uri, string method)

@@ -69,6 +69,7 @@ namespace Google.Contacts
         public List<PhoneNumber> Phonenumbers { get; private set; }
         public List<IMAddress> IMs { get; private set; }
         public List<ExtendedProperty> ExtendedProperties { get; private set; }
+        public Uri EditUri { get; private set; }
         public Uri PhotoUri { get; private set; }
         public string PhotoEtag { get; private set; }
 
@@ -85,6 +86,8 @@ namespace Google.Contacts
                     case "im": contact.IMs.Add(new IMAddress { Protocol = part.GetAttribute("protocol"), Address = part.GetAttribute("address") }); break;
                     case "extendedProperty": contact.ExtendedProperties.Add(new ExtendedProperty { Name = part.GetAttribute("name"), Value = part.GetAttribute("value") }); break;
                     case "link":
+                        if (part.GetAttribute("rel") == "edit")
+                            contact.EditUri = new Uri(part.GetAttribute("href"));
                         if (part.GetAttribute("rel") == "photo")
                         {
                             contact.PhotoUri = new Uri(part.GetAttribute("href"));
@@ -94,6 +97,35 @@ namespace Google.Contacts
                 }
             }
             return contact;
+        }
+
+        internal XmlDocument ToXml()
+        {
+            XmlDocument document = new XmlDocument();
+            XmlElement entry = document.CreateElement("entry");
+            document.AppendChild(entry);
+            entry.AppendChild(document.CreateElement("title")).InnerText = Title;
+            if (PrimaryEmail != null)
+                ((XmlElement)entry.AppendChild(document.CreateElement("email"))).SetAttribute("address", PrimaryEmail.Address);
+            foreach (PhoneNumber phone in Phonenumbers)
+            {
+                XmlElement part = (XmlElement)entry.AppendChild(document.CreateElement("phoneNumber"));
+                part.SetAttribute("rel", phone.Rel);
+                part.InnerText = phone.Value;
+            }
+            foreach (IMAddress im in IMs)
+            {
+                XmlElement part = (XmlElement)entry.AppendChild(document.CreateElement("im"));
+                part.SetAttribute("protocol", im.Protocol);
+                part.SetAttribute("address", im.Address);
+            }
+            foreach (ExtendedProperty property in ExtendedProperties)
+            {
+                XmlElement part = (XmlElement)entry.AppendChild(document.CreateElement("extendedProperty"));
+                part.SetAttribute("name", property.Name);
+                part.SetAttribute("value", property.Value);
+            }
+            return document;
         }
     }
 
@@ -112,6 +144,14 @@ namespace Google.Contacts
             foreach (XmlElement entry in Service.QueryXml(query.Uri).GetElementsByTagName("entry"))
                 contacts.Add(Contact.FromXml(entry));
             return new Feed<Contact>(contacts);
+        }
+
+        /// <summary>
+        /// Saves the contact on the server and returns it as the server now holds it.
+        /// </summary>
+        public Contact Update(Contact contact)
+        {
+            return Contact.FromXml(Service.Send(contact.EditUri, "PUT", contact.ToXml()).DocumentElement);
         }
 
         public Stream GetPhoto(Contact contact)

@@ -1,8 +1,13 @@
-// Stand-in for Google's contacts server: one small local HTTP server that the program reaches
-// through its settings. It signs in one account (HTTP Basic, from account.txt: the user name, then
-// the password) and refuses any other with 401. It serves the contacts of contacts.xml as a feed,
-// each entry with a link to its photo and the photo's ETag where photos/<id>.png exists, and the
-// photos themselves; a contact without a photo gets 404.
+// Stand-in for Google's mail feed, contacts and calendar servers: one small local HTTP server that
+// the program reaches through its settings. It signs in one account (HTTP Basic, from account.txt:
+// the user name, then the password) and refuses any other with 401.
+// - mail/feed/atom: the unread mails of mails.xml (read at each request), each entry with a link to
+//   mail/<id>, which shows the mail.
+// - contacts: the contacts of contacts.xml, each entry with its edit link (contacts/<id>, where PUT
+//   replaces the contact) and, where photos/<id>.png exists, a link to its photo with the photo's
+//   ETag; photos/<id> serves the photo, and a contact without one gets 404.
+// - calendar: the events of calendar.xml that start at start-min or later, by start; POST adds one.
+// Changes are kept while the server runs; the files are not written.
 //
 // Usage: StandInServer <data folder> <address, such as http://127.0.0.1:8085/>
 using System;
@@ -19,12 +24,14 @@ public class StandInServer
     readonly string folder;
     readonly string[] account;
     readonly XmlDocument contacts = new XmlDocument();
+    readonly XmlDocument calendar = new XmlDocument();
 
     public StandInServer(string folder, string address)
     {
         this.folder = folder;
         account = File.ReadAllLines(Path.Combine(folder, "account.txt"));
         contacts.Load(Path.Combine(folder, "contacts.xml"));
+        calendar.Load(Path.Combine(folder, "calendar.xml"));
         listener.Prefixes.Add(address);
     }
 
@@ -81,12 +88,91 @@ public class StandInServer
         }
         string[] path = context.Request.Url.AbsolutePath.Trim('/').Split('/');
         string baseAddress = context.Request.Url.GetLeftPart(UriPartial.Authority) + "/";
-        if (path[0] == "contacts")
-            Answer(context, 200, "application/atom+xml", Encoding.UTF8.GetBytes(ContactsFeed(baseAddress).OuterXml));
-        else if (path[0] == "photos" && path.Length == 2 && File.Exists(PhotoFile(path[1])))
-            Photo(context, path[1]);
-        else
-            Answer(context, 404, "text/plain", Encoding.UTF8.GetBytes("Not found"));
+        string method = context.Request.HttpMethod;
+        lock (contacts)
+        {
+            if (path[0] == "mail" && path.Length == 3)
+                Answer(context, 200, "application/atom+xml", Encoding.UTF8.GetBytes(MailFeed(baseAddress).OuterXml));
+            else if (path[0] == "mail" && path.Length == 2 && Mail(path[1]) != null)
+                Answer(context, 200, "text/plain", Encoding.UTF8.GetBytes(Mail(path[1]).InnerText));
+            else if (path[0] == "contacts" && path.Length == 1)
+                Answer(context, 200, "application/atom+xml", Encoding.UTF8.GetBytes(ContactsFeed(baseAddress).OuterXml));
+            else if (path[0] == "contacts" && method == "PUT" && Entry(contacts, path[1]) != null)
+                Answer(context, 200, "application/atom+xml", Encoding.UTF8.GetBytes(UpdateContact(path[1], Received(context), baseAddress).OuterXml));
+            else if (path[0] == "photos" && path.Length == 2 && File.Exists(PhotoFile(path[1])))
+                Photo(context, path[1]);
+            else if (path[0] == "calendar" && method == "POST")
+                Answer(context, 201, "application/atom+xml", Encoding.UTF8.GetBytes(calendar.DocumentElement.AppendChild(calendar.ImportNode(Received(context), true)).OuterXml));
+            else if (path[0] == "calendar")
+                Answer(context, 200, "application/atom+xml", Encoding.UTF8.GetBytes(Events(context.Request.QueryString["start-min"]).OuterXml));
+            else
+                Answer(context, 404, "text/plain", Encoding.UTF8.GetBytes("Not found"));
+        }
+    }
+
+    static XmlElement Received(HttpListenerContext context)
+    {
+        XmlDocument document = new XmlDocument();
+        document.Load(context.Request.InputStream);
+        return document.DocumentElement;
+    }
+
+    static XmlElement Entry(XmlDocument feed, string id)
+    {
+        foreach (XmlElement entry in feed.GetElementsByTagName("entry"))
+            if (entry["id"] != null && entry["id"].InnerText == id)
+                return entry;
+        return null;
+    }
+
+    static void Link(XmlElement entry, string rel, string href)
+    {
+        XmlElement link = entry.OwnerDocument.CreateElement("link");
+        link.SetAttribute("rel", rel);
+        link.SetAttribute("href", href);
+        entry.AppendChild(link);
+    }
+
+    XmlElement Mail(string id)
+    {
+        XmlDocument mails = new XmlDocument();
+        mails.Load(Path.Combine(folder, "mails.xml"));
+        return Entry(mails, id);
+    }
+
+    XmlDocument MailFeed(string baseAddress)
+    {
+        XmlDocument feed = new XmlDocument();
+        feed.Load(Path.Combine(folder, "mails.xml"));
+        foreach (XmlElement entry in feed.GetElementsByTagName("entry"))
+            Link(entry, "alternate", baseAddress + "mail/" + entry["id"].InnerText);
+        return feed;
+    }
+
+    XmlElement UpdateContact(string id, XmlElement received, string baseAddress)
+    {
+        XmlElement entry = (XmlElement)contacts.ImportNode(received, true);
+        entry.PrependChild(contacts.CreateElement("id")).InnerText = id;
+        XmlElement old = Entry(contacts, id);
+        old.ParentNode.ReplaceChild(entry, old);
+        return Entry(ContactsFeed(baseAddress), id);
+    }
+
+    XmlDocument Events(string startMin)
+    {
+        DateTime start = startMin == null ? DateTime.MinValue : XmlConvert.ToDateTime(startMin, XmlDateTimeSerializationMode.Local);
+        XmlDocument feed = new XmlDocument();
+        feed.AppendChild(feed.CreateElement("feed"));
+        var upcoming = new System.Collections.Generic.SortedList<DateTime, XmlElement>();
+        foreach (XmlElement entry in calendar.GetElementsByTagName("entry"))
+        {
+            DateTime when = XmlConvert.ToDateTime(entry["when"].GetAttribute("startTime"), XmlDateTimeSerializationMode.Local);
+            if (when >= start)
+                upcoming[when.AddTicks(upcoming.Count)] = entry;
+        }
+        foreach (XmlElement entry in upcoming.Values)
+            feed.DocumentElement.AppendChild(feed.ImportNode(entry, true));
+        return feed;
     }
 
     bool SignedIn(HttpListenerRequest request)
@@ -104,13 +190,12 @@ public class StandInServer
         foreach (XmlElement entry in feed.GetElementsByTagName("entry"))
         {
             string id = entry["id"].InnerText;
-            if (!File.Exists(PhotoFile(id)))
-                continue;
-            XmlElement link = feed.CreateElement("link");
-            link.SetAttribute("rel", "photo");
-            link.SetAttribute("href", baseAddress + "photos/" + id);
-            link.SetAttribute("etag", PhotoEtag(id));
-            entry.AppendChild(link);
+            Link(entry, "edit", baseAddress + "contacts/" + id);
+            if (File.Exists(PhotoFile(id)))
+            {
+                Link(entry, "photo", baseAddress + "photos/" + id);
+                ((XmlElement)entry.LastChild).SetAttribute("etag", PhotoEtag(id));
+            }
         }
         return feed;
     }

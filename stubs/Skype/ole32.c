@@ -5,8 +5,11 @@
  * vtable: the three IUnknown slots, the four IDispatch slots, then the interface's own methods in
  * the order they are declared. Strings arrive as UTF-16 BSTRs; a bool comes back through a
  * VARIANT_BOOL out argument after the HRESULT. It plays the Skype client only, no other COM.
+ * The users' online status comes from the file that SKYPE_USERS names: a line per user, its Skype
+ * name, then "online" (any other word is offline).
  */
 #include <stdint.h>
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 
@@ -23,6 +26,9 @@ typedef struct { void **vtable; } Object;
 
 /* SKYPE4COMLib.SettingsClass: B0FE88F0-C92F-46D6-878F-31599BEA944C */
 static const GUID CLSID_Settings = { 0xB0FE88F0, 0xC92F, 0x46D6, { 0x87, 0x8F, 0x31, 0x59, 0x9B, 0xEA, 0x94, 0x4C } };
+
+/* SKYPE4COMLib.SkypeClass: DDE68AA1-3819-474B-89E0-12B72D39FA1C */
+static const GUID CLSID_Skype = { 0xDDE68AA1, 0x3819, 0x474B, { 0x89, 0xE0, 0x12, 0xB7, 0x2D, 0x39, 0xFA, 0x1C } };
 
 /* The objects are the client's own and live as long as it does, so counting is only answered. */
 static HRESULT QueryInterface(Object *self, const GUID *iid, void **out) { (void)iid; *out = self; return S_OK; }
@@ -105,6 +111,72 @@ static void *settings_vtable[] = {
 };
 static Object settings = { settings_vtable };
 
+/* A user object is made for each request and freed at its last Release. */
+typedef struct { void **vtable; uint32_t refs; int32_t status; } UserObject;
+
+static HRESULT User_QueryInterface(UserObject *self, const GUID *iid, void **out) { (void)iid; self->refs++; *out = self; return S_OK; }
+static uint32_t User_AddRef(UserObject *self) { return ++self->refs; }
+
+static uint32_t User_Release(UserObject *self)
+{
+    uint32_t refs = --self->refs;
+    if (refs == 0)
+        free(self);
+    return refs;
+}
+
+/* User.OnlineStatus: TOnlineStatus olsOffline (0) or olsOnline (1). */
+static HRESULT User_get_OnlineStatus(UserObject *self, int32_t *status)
+{
+    *status = self->status;
+    return S_OK;
+}
+
+static void *user_vtable[] = {
+    User_QueryInterface, User_AddRef, User_Release,
+    NotImplemented, NotImplemented, NotImplemented, NotImplemented,
+    User_get_OnlineStatus
+};
+
+static int32_t read_status(const OLECHAR16 *name)
+{
+    char user[256], status[32];
+    size_t i, length = bstr_length(name);
+    int32_t online = 0;
+    const char *path = getenv("SKYPE_USERS");
+    FILE *file = path ? fopen(path, "r") : NULL;
+    if (!file)
+        return 0;
+    while (fscanf(file, "%255s %31s", user, status) == 2) {
+        for (i = 0; i < length && user[i] == name[i]; i++)
+            ;
+        if (i == length && user[i] == '\0')
+            online = strcmp(status, "online") == 0;
+    }
+    fclose(file);
+    return online;
+}
+
+/* ISkype.get_User(Username): the user by that Skype name, with its online status. */
+static HRESULT Skype_get_User(Object *self, const OLECHAR16 *name, UserObject **user)
+{
+    (void)self;
+    *user = malloc(sizeof(UserObject));
+    if (!*user)
+        return E_OUTOFMEMORY;
+    (*user)->vtable = user_vtable;
+    (*user)->refs = 1;
+    (*user)->status = read_status(name);
+    return S_OK;
+}
+
+static void *skype_vtable[] = {
+    QueryInterface, AddRef, Release,
+    NotImplemented, NotImplemented, NotImplemented, NotImplemented,
+    Skype_get_User
+};
+static Object skype = { skype_vtable };
+
 HRESULT CoCreateInstance(const GUID *clsid, void *outer, uint32_t context, const GUID *iid, void **out)
 {
     (void)context;
@@ -113,5 +185,7 @@ HRESULT CoCreateInstance(const GUID *clsid, void *outer, uint32_t context, const
         return CLASS_E_NOAGGREGATION;
     if (memcmp(clsid, &CLSID_Settings, sizeof(GUID)) == 0)
         return QueryInterface(&settings, iid, out);
+    if (memcmp(clsid, &CLSID_Skype, sizeof(GUID)) == 0)
+        return QueryInterface(&skype, iid, out);
     return REGDB_E_CLASSNOTREG;
 }

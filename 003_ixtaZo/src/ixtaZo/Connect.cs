@@ -1,8 +1,12 @@
 using System;
+using System.Drawing;
 using System.Text;
 using Google.Contacts;
+using Google.GData.Calendar;
 using Google.GData.Client;
+using Google.GData.Contacts;
 using Google.GData.Extensions;
+using SKYPE4COMLib;
 
 namespace ixtaZo
 {
@@ -10,12 +14,59 @@ namespace ixtaZo
     {
         const string Key = "ixtaZo";
 
+        static RequestSettings Account()
+        {
+            return new RequestSettings("ixtaZo", Properties.Settings.Default.Google_User, basicDecrypt(Properties.Settings.Default.Google_Password));
+        }
+
         /// <summary>
         /// The Google contacts client, signed in with the saved account as it is now.
         /// </summary>
         public static ContactsRequest contactsRequest
         {
-            get { return new ContactsRequest(new RequestSettings("ixtaZo", Properties.Settings.Default.Google_User, basicDecrypt(Properties.Settings.Default.Google_Password))); }
+            get { return new ContactsRequest(Account()); }
+        }
+
+        /// <summary>
+        /// The Google calendar client, signed in with the saved account as it is now.
+        /// </summary>
+        public static CalendarService calendarService
+        {
+            get { return new CalendarService(Account()); }
+        }
+
+        /// <summary>
+        /// The contact whose e-mail address this is, or null.
+        /// </summary>
+        public static Contact GetContact(string email)
+        {
+            foreach (Contact contact in contactsRequest.GetContacts(new ContactsQuery(Properties.Settings.Default.Google_ContactsUrl)).Entries)
+                if (contact.PrimaryEmail != null && string.Equals(contact.PrimaryEmail.Address, email, StringComparison.OrdinalIgnoreCase))
+                    return contact;
+            return null;
+        }
+
+        public static string GetExtendedProperty(Contact contact, string name)
+        {
+            foreach (ExtendedProperty property in contact.ExtendedProperties)
+                if (property.Name == name)
+                    return property.Value ?? "";
+            return "";
+        }
+
+        /// <summary>
+        /// The presence picture for the online status that the Skype client gives this Skype user.
+        /// </summary>
+        public static Image SkypeImage(string skypeName)
+        {
+            User user = new SkypeClass().get_User(skypeName);
+            switch (user.OnlineStatus)
+            {
+                case TOnlineStatus.olsOnline:
+                    return Properties.Resources.PresenceAvailable_24x24;
+                default:
+                    return Properties.Resources.PresenceOffline_24x24;
+            }
         }
 
         /// <summary>

@@ -41,9 +41,37 @@ namespace ixtaZo
         private void GMailPanel_Load(object sender, EventArgs e)
         {
            CheckMailNow();
+           smallCalendarList1.DataRefresh();
         }
+        /// <summary>
+        /// The contact's value for the missing field. Where it has none and isFreeSelection is true,
+        /// the user is asked for it, and the answer is saved on the contact under the save field
+        /// (an IM protocol, a phone number's kind, or else an extended property) on the server.
+        /// </summary>
         private string checkForMissingUserData(GContact c_User, string c_MissingField, string c_SaveField, bool isFreeSelection) {
-            string returned_data = "";
+            string returned_data = Connect.GetUserProperty(c_User, c_MissingField);
+            if (returned_data == "" && isFreeSelection)
+            {
+                returned_data = Microsoft.VisualBasic.Interaction.InputBox(c_MissingField + ":", c_User.Title, "").Trim();
+                if (returned_data != "")
+                {
+                    switch (c_SaveField)
+                    {
+                        case "skype":
+                            c_User.IMs.Add(new IMAddress { Protocol = c_SaveField, Address = returned_data });
+                            break;
+                        case "mobile":
+                        case "home":
+                        case "work":
+                            c_User.Phonenumbers.Add(new PhoneNumber { Rel = c_SaveField, Value = returned_data });
+                            break;
+                        default:
+                            c_User.ExtendedProperties.Add(new ExtendedProperty { Name = c_SaveField, Value = returned_data });
+                            break;
+                    }
+                    Connect.contactsRequest.Update(c_User);
+                }
+            }
             return returned_data;
         }
 
@@ -78,7 +106,7 @@ namespace ixtaZo
             WebRequest request=null;
             try
             {
-                request = HttpWebRequest.Create("https://mail.google.com/mail/feed/atom");
+                request = HttpWebRequest.Create(Properties.Settings.Default.Google_MailFeedUrl);
                 if (Properties.Settings.Default.Google_User == "" | Properties.Settings.Default.Google_Password == "")
                 {
                     frmGooglePWD frm = new frmGooglePWD();
@@ -104,6 +132,7 @@ namespace ixtaZo
             Stream s = request.GetResponse().GetResponseStream();
             XmlDocument doc = new XmlDocument();
             doc.Load(s);  
+            s.Close();
             smallEmailList1.items = doc.GetElementsByTagName("entry");
         }
 
@@ -213,7 +242,7 @@ namespace ixtaZo
         private void btnCallSkype_Click(object sender, EventArgs e)
         {
             if (CurrentUser != null)
-                GOTOUrl("skype:" + checkForMissingUserData(CurrentUser, "SkypeID", "user2", true) + "?call");
+                GOTOUrl("skype:" + checkForMissingUserData(CurrentUser, "SkypeID", "skype", true) + "?call");
         }
 
         private void btnSkypeDropDown_Click(object sender, EventArgs e)

@@ -34,8 +34,12 @@ namespace ixtaZo
             this.navigateBar1 = new MyWorld.Controls.OutlookNav.NavigateBar();
             this.nvbContacts = new MyWorld.Controls.OutlookNav.NavigateBarButton();
             this.flpContacts = new System.Windows.Forms.FlowLayoutPanel();
+            this.nvbMail = new MyWorld.Controls.OutlookNav.NavigateBarButton();
+            this.pnlMail = new System.Windows.Forms.Panel();
+            this.gMailPanel1 = new ixtaZo.GMailPanel();
             this.pnlTop.SuspendLayout();
             this.pnlNavigate.SuspendLayout();
+            this.pnlMail.SuspendLayout();
             this.SuspendLayout();
             // 
             // pnlTop
@@ -65,16 +69,6 @@ namespace ixtaZo
             this.pnlNavigate.Size = new System.Drawing.Size(264, 530);
             this.pnlNavigate.TabIndex = 1;
             // 
-            // navigateBar1
-            // 
-            this.navigateBar1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.navigateBar1.Location = new System.Drawing.Point(0, 0);
-            this.navigateBar1.Name = "navigateBar1";
-            this.navigateBar1.NavigateBarButtons.Add(this.nvbContacts);
-            this.navigateBar1.Size = new System.Drawing.Size(264, 530);
-            this.navigateBar1.TabIndex = 0;
-            this.navigateBar1.Text = "ixtaZo";
-            // 
             // nvbContacts
             // 
             this.nvbContacts.Caption = "Contacts";
@@ -86,6 +80,35 @@ namespace ixtaZo
             this.flpContacts.BackColor = System.Drawing.Color.White;
             this.flpContacts.Name = "flpContacts";
             this.flpContacts.TabIndex = 0;
+            // 
+            // nvbMail
+            // 
+            this.nvbMail.Caption = "Mail";
+            this.nvbMail.RelatedControl = this.pnlMail;
+            // 
+            // pnlMail
+            // 
+            this.pnlMail.Controls.Add(this.gMailPanel1);
+            this.pnlMail.Name = "pnlMail";
+            this.pnlMail.TabIndex = 0;
+            // 
+            // gMailPanel1
+            // 
+            this.gMailPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gMailPanel1.Name = "gMailPanel1";
+            this.gMailPanel1.TabIndex = 0;
+            // 
+            // navigateBar1
+            // 
+            this.navigateBar1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.navigateBar1.Location = new System.Drawing.Point(0, 0);
+            this.navigateBar1.Name = "navigateBar1";
+            this.navigateBar1.NavigateBarButtons.Add(this.nvbMail);
+            this.navigateBar1.NavigateBarButtons.Add(this.nvbContacts);
+            this.navigateBar1.SelectedButton = this.nvbMail;
+            this.navigateBar1.Size = new System.Drawing.Size(264, 530);
+            this.navigateBar1.TabIndex = 0;
+            this.navigateBar1.Text = "ixtaZo";
             // 
             // Toolbar
             // 
@@ -100,6 +123,7 @@ namespace ixtaZo
             this.Load += new System.EventHandler(this.Toolbar_Load);
             this.pnlTop.ResumeLayout(false);
             this.pnlNavigate.ResumeLayout(false);
+            this.pnlMail.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }
@@ -112,5 +136,8 @@ namespace ixtaZo
         private MyWorld.Controls.OutlookNav.NavigateBar navigateBar1;
         private MyWorld.Controls.OutlookNav.NavigateBarButton nvbContacts;
         private System.Windows.Forms.FlowLayoutPanel flpContacts;
+        private MyWorld.Controls.OutlookNav.NavigateBarButton nvbMail;
+        private System.Windows.Forms.Panel pnlMail;
+        private ixtaZo.GMailPanel gMailPanel1;
     }
 }

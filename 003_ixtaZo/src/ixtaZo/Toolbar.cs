@@ -9,8 +9,9 @@ using Google.GData.Contacts;
 namespace ixtaZo
 {
     /// <summary>
-    /// The main window: a menu bar whose pages show the panels, and the button that opens the
-    /// settings. The saved menu and button settings are applied at start.
+    /// The main window: a menu bar whose pages show the panels (the Gmail panel, the contacts),
+    /// and the button that opens the settings. The saved menu and button settings are applied at
+    /// start.
     /// </summary>
     public partial class Toolbar : Form
     {
@@ -27,7 +28,6 @@ namespace ixtaZo
             btnSettings.ButtonTheme = Properties.Settings.Default.Btn_Template;
             btnSettings.ThemeColor = Properties.Settings.Default.Btn_Color;
             btnSettings.ForeColor = Properties.Settings.Default.Btn_TextColor;
-            navigateBar1.SelectedButton = nvbContacts;
             LoadContacts();
         }
 

@@ -246,6 +246,13 @@ namespace ixtaZo.Properties {
             }
         }
         
+        internal static System.Drawing.Bitmap PresenceOffline_24x24 {
+            get {
+                object obj = ResourceManager.GetObject("PresenceOffline_24x24", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
         internal static string SETTINGS_BackColor {
             get {
                 return ResourceManager.GetString("SETTINGS_BackColor", resourceCulture);

@@ -147,5 +147,23 @@ namespace ixtaZo.Properties {
                 return ((string)(this["Google_ContactsUrl"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"https://mail.google.com/mail/feed/atom")]
+        public string Google_MailFeedUrl {
+            get {
+                return ((string)(this["Google_MailFeedUrl"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"https://www.google.com/calendar/feeds/default/private/full")]
+        public string Google_CalendarUrl {
+            get {
+                return ((string)(this["Google_CalendarUrl"]));
+            }
+        }
     }
 }

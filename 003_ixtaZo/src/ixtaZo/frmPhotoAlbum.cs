@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace ixtaZo
+{
+    public class frmPhotoAlbum : Form
+    {
+        public string UserId { get; set; }
+    }
+}
