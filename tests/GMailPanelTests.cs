@@ -182,4 +182,45 @@ public class GMailPanelTests : IDisposable
             Assert.Equal("dana@example.com", added["who"].Attributes["email"].Value);
         }
     }
+
+    [Fact]
+    public void FacebookButtonOpensTheSendersAlbumsAskingOnceForItsId()
+    {
+        using (var standIn = new StandIn(Dana, FromDana))
+        {
+            File.WriteAllText(Path.Combine(standIn.Folder, "facebook.xml"),
+                "<facebook><user id='100' name='Dana L'><field name='Hometown'>Haifa</field><album id='200' name='Trip'><photo id='300' caption='Lake'/></album></user></facebook>");
+            Directory.CreateDirectory(Path.Combine(standIn.Folder, "facebook"));
+            SavePhoto(standIn.Folder, "../facebook/100", Color.Blue);
+            SavePhoto(standIn.Folder, "../facebook/300", Color.Red);
+            settings["Facebook_ServerUrl"] = standIn.Address + "facebook/";
+            standIn.Start();
+            var panel = Panel(Start());
+            MessageOf(() => Pick(panel, 0));
+            Func<string, Action> menu = name => () => Field<ToolStripMenuItem>(panel, name).PerformClick();
+            Action album = () => Raise(Field<Control>(panel, "btnFacebookAlbum"), "OnClick", EventArgs.Empty);
+
+            MessageOf(album, "999");
+            Assert.Empty(Application.OpenForms.OfType<frmPhotoAlbum>());
+            MessageOf(album, "100");
+            var albums = Application.OpenForms.OfType<frmPhotoAlbum>().Single();
+            var list = Field<ListBox>(albums, "lstAlbums");
+            Assert.Equal("Trip", list.GetItemText(list.Items[0]));
+            list.SelectedIndex = 0;
+            Assert.Equal(Color.Red.ToArgb(), Pixel(Field<FlowLayoutPanel>(albums, "flpPhotos").Controls.OfType<PictureBox>().Single().Image).ToArgb());
+            Assert.Equal("100", Connect.GetExtendedProperty(Connect.GetContact("dana@example.com"), "facebook"));
+
+            MessageOf(() => Pick(panel, 0));
+            Assert.Null(MessageOf(() => Raise(Field<Control>(panel, "btnFacebookDropDown"), "OnClick", EventArgs.Empty)));
+            menu("openProfileToolStripMenuItem")();
+            var profile = Application.OpenForms.OfType<frmProfile>().Single();
+            Assert.Equal("Dana L", Field<Label>(profile, "lblName").Text);
+            Assert.Equal("Hometown | Haifa", Field<ListView>(profile, "lvFields").Items[0].Text + " | " + Field<ListView>(profile, "lvFields").Items[0].SubItems[1].Text);
+            Assert.Equal(Color.Blue.ToArgb(), Pixel(Field<PictureBox>(profile, "picUser").Image).ToArgb());
+            Assert.Contains("http://www.facebook.com/profile.php?id=100.", MessageOf(menu("openWebProfileToolStripMenuItem")));
+            Assert.Contains("http://www.facebook.com/inbox/?compose&id=100.", MessageOf(menu("sendMessageToolStripMenuItem")));
+            menu("openPhotoAlbumsToolStripMenuItem")();
+            Assert.Equal(2, Application.OpenForms.OfType<frmPhotoAlbum>().Count());
+        }
+    }
 }

@@ -1,12 +1,16 @@
-// Stand-in for Google's mail feed, contacts and calendar servers: one small local HTTP server that
-// the program reaches through its settings. It signs in one account (HTTP Basic, from account.txt:
-// the user name, then the password) and refuses any other with 401.
+// Stand-in for Google's mail feed, contacts and calendar servers and for Facebook's server: one
+// small local HTTP server that the program reaches through its settings. For Google it signs in one
+// account (HTTP Basic, from account.txt: the user name, then the password) and refuses any other
+// with 401.
 // - mail/feed/atom: the unread mails of mails.xml (read at each request), each entry with a link to
 //   mail/<id>, which shows the mail.
 // - contacts: the contacts of contacts.xml, each entry with its edit link (contacts/<id>, where PUT
 //   replaces the contact) and, where photos/<id>.png exists, a link to its photo with the photo's
 //   ETag; photos/<id> serves the photo, and a contact without one gets 404.
 // - calendar: the events of calendar.xml that start at start-min or later, by start; POST adds one.
+// - facebook/<id>: Facebook's user with that id in facebook.xml (404 when unknown), with its profile
+//   fields; facebook/<user id>/albums its albums; facebook/<album id>/photos the album's photos;
+//   facebook/<id>/picture the picture facebook/<id>.png of a user or photo.
 // Changes are kept while the server runs; the files are not written.
 //
 // Usage: StandInServer <data folder> <address, such as http://127.0.0.1:8085/>
@@ -80,14 +84,19 @@ public class StandInServer
 
     void Handle(HttpListenerContext context)
     {
+        string[] path = context.Request.Url.AbsolutePath.Trim('/').Split('/');
+        string baseAddress = context.Request.Url.GetLeftPart(UriPartial.Authority) + "/";
+        if (path[0] == "facebook")
+        {
+            Facebook(context, path, baseAddress + "facebook/");
+            return;
+        }
         if (!SignedIn(context.Request))
         {
             context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"stand-in\"");
             Answer(context, 401, "text/plain", Encoding.UTF8.GetBytes("Unknown account"));
             return;
         }
-        string[] path = context.Request.Url.AbsolutePath.Trim('/').Split('/');
-        string baseAddress = context.Request.Url.GetLeftPart(UriPartial.Authority) + "/";
         string method = context.Request.HttpMethod;
         lock (contacts)
         {
@@ -108,6 +117,42 @@ public class StandInServer
             else
                 Answer(context, 404, "text/plain", Encoding.UTF8.GetBytes("Not found"));
         }
+    }
+
+    void Facebook(HttpListenerContext context, string[] path, string baseAddress)
+    {
+        XmlDocument facebook = new XmlDocument();
+        facebook.Load(Path.Combine(folder, "facebook.xml"));
+        XmlElement found = path.Length > 1 ? (XmlElement)facebook.SelectSingleNode("//*[@id='" + path[1].Replace("'", "") + "']") : null;
+        string part = path.Length == 3 ? path[2] : path.Length == 2 ? "" : "?";
+        XmlElement answer = null;
+        if (found == null)
+        {
+        }
+        else if (part == "picture" && File.Exists(Path.Combine(folder, "facebook", path[1] + ".png")))
+        {
+            Answer(context, 200, "image/png", File.ReadAllBytes(Path.Combine(folder, "facebook", path[1] + ".png")));
+            return;
+        }
+        else if (part == "" && found.Name == "user")
+            answer = (XmlElement)found.CloneNode(true);
+        else if ((part == "albums" && found.Name == "user") || (part == "photos" && found.Name == "album"))
+        {
+            answer = facebook.CreateElement(part);
+            foreach (XmlElement item in found.SelectNodes(part.TrimEnd('s')))
+                answer.AppendChild(item.CloneNode(false));
+        }
+        if (answer == null)
+        {
+            Answer(context, 404, "text/plain", Encoding.UTF8.GetBytes("Not found"));
+            return;
+        }
+        if (part == "")
+            foreach (XmlElement album in answer.SelectNodes("album"))
+                answer.RemoveChild(album);
+        foreach (XmlElement item in answer.SelectNodes("descendant-or-self::user | descendant-or-self::photo"))
+            item.SetAttribute("picture", baseAddress + item.GetAttribute("id") + "/picture");
+        Answer(context, 200, "text/xml", Encoding.UTF8.GetBytes(answer.OuterXml));
     }
 
     static XmlElement Received(HttpListenerContext context)

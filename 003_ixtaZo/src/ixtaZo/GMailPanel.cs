@@ -12,6 +12,7 @@ using Google.GData.Contacts;
 using GContact = Google.Contacts.Contact;
 using Google.GData.Calendar;
 using Google.GData.Extensions;
+using Facebook.Components;
 using Facebook.Entity;
 using GMail.Controls;
 
@@ -46,7 +47,7 @@ namespace ixtaZo
         /// <summary>
         /// The contact's value for the missing field. Where it has none and isFreeSelection is true,
         /// the user is asked for it, and the answer is saved on the contact under the save field
-        /// (an IM protocol, a phone number's kind, or else an extended property) on the server.
+        /// (the "skype" IM protocol, or else a phone number's kind) on the server.
         /// </summary>
         private string checkForMissingUserData(GContact c_User, string c_MissingField, string c_SaveField, bool isFreeSelection) {
             string returned_data = Connect.GetUserProperty(c_User, c_MissingField);
@@ -55,29 +56,41 @@ namespace ixtaZo
                 returned_data = Microsoft.VisualBasic.Interaction.InputBox(c_MissingField + ":", c_User.Title, "").Trim();
                 if (returned_data != "")
                 {
-                    switch (c_SaveField)
-                    {
-                        case "skype":
-                            c_User.IMs.Add(new IMAddress { Protocol = c_SaveField, Address = returned_data });
-                            break;
-                        case "mobile":
-                        case "home":
-                        case "work":
-                            c_User.Phonenumbers.Add(new PhoneNumber { Rel = c_SaveField, Value = returned_data });
-                            break;
-                        default:
-                            c_User.ExtendedProperties.Add(new ExtendedProperty { Name = c_SaveField, Value = returned_data });
-                            break;
-                    }
+                    if (c_SaveField == "skype")
+                        c_User.IMs.Add(new IMAddress { Protocol = c_SaveField, Address = returned_data });
+                    else
+                        c_User.Phonenumbers.Add(new PhoneNumber { Rel = c_SaveField, Value = returned_data });
                     Connect.contactsRequest.Update(c_User);
                 }
             }
             return returned_data;
         }
 
+        /// <summary>
+        /// The Facebook user whose id the contact keeps in its "facebook" extended property. Where
+        /// it has none and isFreeSelection is true, the user is asked for the id, and a known one
+        /// is saved on the contact on the server. An unknown id or a cancelled question gives null.
+        /// </summary>
         private User checkForFacebookUser(GContact c_User, bool isFreeSelection)
         {
-            return null;
+            if (c_User == null)
+                return null;
+            FacebookService facebook = new FacebookService(Properties.Settings.Default.Facebook_ServerUrl);
+            string facebookId = Connect.GetExtendedProperty(c_User, "facebook");
+            if (facebookId != "")
+                return facebook.GetUserInfo(facebookId);
+            if (!isFreeSelection)
+                return null;
+            facebookId = Microsoft.VisualBasic.Interaction.InputBox("Facebook:", c_User.Title, "").Trim();
+            if (facebookId == "")
+                return null;
+            User user = facebook.GetUserInfo(facebookId);
+            if (user != null)
+            {
+                c_User.ExtendedProperties.Add(new ExtendedProperty { Name = "facebook", Value = facebookId });
+                Connect.contactsRequest.Update(c_User);
+            }
+            return user;
         }
         
         public Stream GetPhoto(GContact c)

@@ -165,5 +165,14 @@ namespace ixtaZo.Properties {
                 return ((string)(this["Google_CalendarUrl"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"https://graph.facebook.com/")]
+        public string Facebook_ServerUrl {
+            get {
+                return ((string)(this["Facebook_ServerUrl"]));
+            }
+        }
     }
 }
