@@ -31,12 +31,6 @@ public class GMailPanelTests : IDisposable
         settings.Reset();
     }
 
-    static void SaveFields(params string[] names)
-    {
-        var fields = new System.Collections.Specialized.StringCollection();
-        fields.AddRange(names);
-        Settings.Default.Contact_Fields = fields;
-    }
 
     static GMailPanel Panel(Toolbar toolbar)
     {

@@ -107,6 +107,13 @@ static class Helpers
             Application.OpenForms[i].Close();
     }
 
+    public static void SaveFields(params string[] names)
+    {
+        var fields = new System.Collections.Specialized.StringCollection();
+        fields.AddRange(names);
+        ixtaZo.Properties.Settings.Default.Contact_Fields = fields;
+    }
+
     public static Color Pixel(Image image)
     {
         return ((Bitmap)image).GetPixel(image.Width / 2, image.Height / 2);

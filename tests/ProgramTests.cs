@@ -33,12 +33,6 @@ public class ProgramTests : IDisposable
         return names;
     }
 
-    static void SaveFields(params string[] names)
-    {
-        var fields = new System.Collections.Specialized.StringCollection();
-        fields.AddRange(names);
-        Settings.Default.Contact_Fields = fields;
-    }
 
     [Fact]
     public void StartAppliesTheSavedMenuAndButtonSettings()

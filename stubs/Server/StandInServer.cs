@@ -16,6 +16,7 @@
 // Usage: StandInServer <data folder> <address, such as http://127.0.0.1:8085/>
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
 using System.Text;
@@ -98,12 +99,13 @@ public class StandInServer
             return;
         }
         string method = context.Request.HttpMethod;
+        XmlElement mail = path[0] == "mail" && path.Length == 2 ? Mail(path[1]) : null;
         lock (contacts)
         {
             if (path[0] == "mail" && path.Length == 3)
                 Answer(context, 200, "application/atom+xml", Encoding.UTF8.GetBytes(MailFeed(baseAddress).OuterXml));
-            else if (path[0] == "mail" && path.Length == 2 && Mail(path[1]) != null)
-                Answer(context, 200, "text/plain", Encoding.UTF8.GetBytes(Mail(path[1]).InnerText));
+            else if (mail != null)
+                Answer(context, 200, "text/plain", Encoding.UTF8.GetBytes(mail.InnerText));
             else if (path[0] == "contacts" && path.Length == 1)
                 Answer(context, 200, "application/atom+xml", Encoding.UTF8.GetBytes(ContactsFeed(baseAddress).OuterXml));
             else if (path[0] == "contacts" && method == "PUT" && Entry(contacts, path[1]) != null)
@@ -125,18 +127,16 @@ public class StandInServer
         facebook.Load(Path.Combine(folder, "facebook.xml"));
         XmlElement found = path.Length > 1 ? (XmlElement)facebook.SelectSingleNode("//*[@id='" + path[1].Replace("'", "") + "']") : null;
         string part = path.Length == 3 ? path[2] : path.Length == 2 ? "" : "?";
-        XmlElement answer = null;
-        if (found == null)
+        string picture = found == null ? "" : Path.Combine(folder, "facebook", found.GetAttribute("id") + ".png");
+        if (part == "picture" && File.Exists(picture))
         {
-        }
-        else if (part == "picture" && File.Exists(Path.Combine(folder, "facebook", path[1] + ".png")))
-        {
-            Answer(context, 200, "image/png", File.ReadAllBytes(Path.Combine(folder, "facebook", path[1] + ".png")));
+            Answer(context, 200, "image/png", File.ReadAllBytes(picture));
             return;
         }
-        else if (part == "" && found.Name == "user")
+        XmlElement answer = null;
+        if (found != null && part == "" && found.Name == "user")
             answer = (XmlElement)found.CloneNode(true);
-        else if ((part == "albums" && found.Name == "user") || (part == "photos" && found.Name == "album"))
+        else if (found != null && ((part == "albums" && found.Name == "user") || (part == "photos" && found.Name == "album")))
         {
             answer = facebook.CreateElement(part);
             foreach (XmlElement item in found.SelectNodes(part.TrimEnd('s')))
@@ -208,15 +208,11 @@ public class StandInServer
         DateTime start = startMin == null ? DateTime.MinValue : XmlConvert.ToDateTime(startMin, XmlDateTimeSerializationMode.Local);
         XmlDocument feed = new XmlDocument();
         feed.AppendChild(feed.CreateElement("feed"));
-        var upcoming = new System.Collections.Generic.SortedList<DateTime, XmlElement>();
-        foreach (XmlElement entry in calendar.GetElementsByTagName("entry"))
-        {
-            DateTime when = XmlConvert.ToDateTime(entry["when"].GetAttribute("startTime"), XmlDateTimeSerializationMode.Local);
-            if (when >= start)
-                upcoming[when.AddTicks(upcoming.Count)] = entry;
-        }
-        foreach (XmlElement entry in upcoming.Values)
-            feed.DocumentElement.AppendChild(feed.ImportNode(entry, true));
+        var upcoming = calendar.GetElementsByTagName("entry").Cast<XmlElement>()
+            .Select(entry => new { entry, when = XmlConvert.ToDateTime(entry["when"].GetAttribute("startTime"), XmlDateTimeSerializationMode.Local) })
+            .Where(e => e.when >= start).OrderBy(e => e.when);
+        foreach (var e in upcoming)
+            feed.DocumentElement.AppendChild(feed.ImportNode(e.entry, true));
         return feed;
     }
 

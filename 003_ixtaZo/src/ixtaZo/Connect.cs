@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Text;
 using Google.Contacts;
@@ -36,11 +37,19 @@ namespace ixtaZo
         }
 
         /// <summary>
+        /// The saved account's contacts, as the server holds them now.
+        /// </summary>
+        public static IEnumerable<Contact> GetContacts()
+        {
+            return contactsRequest.GetContacts(new ContactsQuery(Properties.Settings.Default.Google_ContactsUrl)).Entries;
+        }
+
+        /// <summary>
         /// The contact whose e-mail address this is, or null.
         /// </summary>
         public static Contact GetContact(string email)
         {
-            foreach (Contact contact in contactsRequest.GetContacts(new ContactsQuery(Properties.Settings.Default.Google_ContactsUrl)).Entries)
+            foreach (Contact contact in GetContacts())
                 if (contact.PrimaryEmail != null && string.Equals(contact.PrimaryEmail.Address, email, StringComparison.OrdinalIgnoreCase))
                     return contact;
             return null;

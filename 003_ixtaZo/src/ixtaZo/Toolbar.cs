@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Contacts.Controls;
 using Google.Contacts;
 using Google.GData.Client;
-using Google.GData.Contacts;
 
 namespace ixtaZo
 {
@@ -41,7 +40,7 @@ namespace ixtaZo
                 return;
             try
             {
-                foreach (Contact contact in Connect.contactsRequest.GetContacts(new ContactsQuery(Properties.Settings.Default.Google_ContactsUrl)).Entries)
+                foreach (Contact contact in Connect.GetContacts())
                     flpContacts.Controls.Add(new SmallProfileListItem(contact));
             }
             catch (GDataRequestException excpt)

@@ -47,9 +47,7 @@ namespace GMail.Controls
                 return;
             EventQuery query = new EventQuery(ixtaZo.Properties.Settings.Default.Google_CalendarUrl);
             query.StartTime = DateTime.Now;
-            XmlDocument doc = new XmlDocument();
-            doc.Load(Connect.calendarService.Query(query.Uri, null));
-            items = doc.GetElementsByTagName("entry");
+            items = Connect.calendarService.QueryXml(query.Uri).GetElementsByTagName("entry");
         }
     }
 }
