@@ -93,6 +93,26 @@ public class GMailPanelTests : IDisposable
     }
 
     [Fact]
+    public void RefusedAccountIsToldAndRefreshChecksAgain()
+    {
+        using (var standIn = new StandIn(Dana, FromDana))
+        {
+            standIn.Start();
+            settings.Google_Password = Connect.basicEncrypt("wrong");
+            Toolbar toolbar = null;
+            Assert.NotNull(MessageOf(() => toolbar = Start()));
+            var panel = Panel(toolbar);
+            var refresh = Field<Control>(panel, "btnRefresh");
+            Assert.StartsWith("Cannot read the calendar.", MessageOf(() => Raise(refresh, "OnClick", EventArgs.Empty)));
+            Assert.Empty(Rows(Field<Control>(panel, "smallEmailList1"), "lvMails"));
+
+            settings.Google_Password = Connect.basicEncrypt("secret");
+            Raise(refresh, "OnClick", EventArgs.Empty);
+            Assert.Equal(new[] { "Lunch? | Dana Levi" }, Rows(Field<Control>(panel, "smallEmailList1"), "lvMails"));
+        }
+    }
+
+    [Fact]
     public void PickingAMailShowsTheSendersCardAndOpensItsLink()
     {
         using (var standIn = new StandIn(Dana + Omer, FromDana + FromOmer + FromStore, "", "dana.l online\n"))

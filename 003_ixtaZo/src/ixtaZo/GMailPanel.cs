@@ -137,16 +137,17 @@ namespace ixtaZo
                     authBytes = Encoding.ASCII.GetBytes(Properties.Settings.Default.Google_User + ":" + Connect.basicDecrypt(Properties.Settings.Default.Google_Password));
                 }
                 request.Headers.Add("Authorization", "Basic " + Convert.ToBase64String(authBytes));
+                using (Stream s = request.GetResponse().GetResponseStream())
+                {
+                    XmlDocument doc = new XmlDocument();
+                    doc.Load(s);
+                    smallEmailList1.items = doc.GetElementsByTagName("entry");
+                }
             }
-            catch (Exception)
+            catch (Exception excpt)
             {
+                MessageBox.Show(string.Format(CultureInfo.CurrentCulture, "Cannot check the mail.\r\n{0}", excpt.Message));
             }
-           
-            Stream s = request.GetResponse().GetResponseStream();
-            XmlDocument doc = new XmlDocument();
-            doc.Load(s);  
-            s.Close();
-            smallEmailList1.items = doc.GetElementsByTagName("entry");
         }
 
         private void smallEmailList1_MailSelected(object sender, SmallMailSelectedEventArgs e)

@@ -1,7 +1,9 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Xml;
 using Google.GData.Calendar;
+using Google.GData.Client;
 using ixtaZo;
 
 namespace GMail.Controls
@@ -47,7 +49,14 @@ namespace GMail.Controls
                 return;
             EventQuery query = new EventQuery(ixtaZo.Properties.Settings.Default.Google_CalendarUrl);
             query.StartTime = DateTime.Now;
-            items = Connect.calendarService.QueryXml(query.Uri).GetElementsByTagName("entry");
+            try
+            {
+                items = Connect.calendarService.QueryXml(query.Uri).GetElementsByTagName("entry");
+            }
+            catch (GDataRequestException excpt)
+            {
+                MessageBox.Show(string.Format(CultureInfo.CurrentCulture, "Cannot read the calendar.\r\n{0}", excpt.Message));
+            }
         }
     }
 }
