@@ -80,7 +80,7 @@ public class ProgramTests : IDisposable
         dialog.Show();
         Assert.Equal("me@example.com", Field<TextBox>(dialog, "txtUserName").Text);
         Assert.Equal("secret", Field<TextBox>(dialog, "txtPassword").Text);
-        Assert.Equal(Fields("SkypeID", "Title"), Field<ListBox>(dialog, "lstContactsPrefernce").Items.Cast<string>());
+        Assert.Equal(Fields("SkypeID", "Title"), Field<ListBox>(dialog, "lstContactsPreference").Items.Cast<string>());
         var bar = Field<NavigateBar>(dialog, "navigateBar33");
         var button = Field<fsButton>(dialog, "btnTemplate");
         Assert.Same(NavigateBarColorTable.Office2003Blue, bar.NavigateBarColorTable);
@@ -111,7 +111,7 @@ public class ProgramTests : IDisposable
         SaveFields("A", "B", "C");
         var dialog = new DefDesign();
         dialog.Show();
-        var list = Field<ListBox>(dialog, "lstContactsPrefernce");
+        var list = Field<ListBox>(dialog, "lstContactsPreference");
         var up = Field<PictureBox>(dialog, "btnUpOrderFieldsContact");
         var down = Field<PictureBox>(dialog, "btnDownOrderFieldsContact");
 
@@ -140,7 +140,7 @@ public class ProgramTests : IDisposable
         Field<TextBox>(dialog, "txtPassword").Text = "Pa55word";
         Field<ComboBox>(dialog, "cmbButtonsTemp").SelectedItem = "Hover3D";
         Field<ComboBox>(dialog, "cmbNavtemp").SelectedItem = "Office2003Olive";
-        var list = Field<ListBox>(dialog, "lstContactsPrefernce");
+        var list = Field<ListBox>(dialog, "lstContactsPreference");
         list.SelectedIndex = 1;
         Raise(Field<PictureBox>(dialog, "btnUpOrderFieldsContact"), "OnClick", EventArgs.Empty);
 

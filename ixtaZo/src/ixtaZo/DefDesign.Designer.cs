@@ -28,7 +28,7 @@ namespace ixtaZo
             this.groupBox6 = new System.Windows.Forms.GroupBox();
             this.btnDownOrderFieldsContact = new System.Windows.Forms.PictureBox();
             this.btnUpOrderFieldsContact = new System.Windows.Forms.PictureBox();
-            this.lstContactsPrefernce = new System.Windows.Forms.ListBox();
+            this.lstContactsPreference = new System.Windows.Forms.ListBox();
             this.pbProfilePicture = new System.Windows.Forms.PictureBox();
             this.tabDesign = new System.Windows.Forms.TabPage();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
@@ -152,7 +152,7 @@ namespace ixtaZo
             // 
             this.groupBox6.Controls.Add(this.btnDownOrderFieldsContact);
             this.groupBox6.Controls.Add(this.btnUpOrderFieldsContact);
-            this.groupBox6.Controls.Add(this.lstContactsPrefernce);
+            this.groupBox6.Controls.Add(this.lstContactsPreference);
             this.groupBox6.Controls.Add(this.pbProfilePicture);
             this.groupBox6.Location = new System.Drawing.Point(7, 3);
             this.groupBox6.Name = "groupBox6";
@@ -181,13 +181,13 @@ namespace ixtaZo
             this.btnUpOrderFieldsContact.TabStop = false;
             this.btnUpOrderFieldsContact.Click += new System.EventHandler(this.btnUpOrderFieldsContact_Click);
             // 
-            // lstContactsPrefernce
+            // lstContactsPreference
             // 
-            this.lstContactsPrefernce.FormattingEnabled = true;
-            this.lstContactsPrefernce.Location = new System.Drawing.Point(76, 26);
-            this.lstContactsPrefernce.Name = "lstContactsPrefernce";
-            this.lstContactsPrefernce.Size = new System.Drawing.Size(147, 108);
-            this.lstContactsPrefernce.TabIndex = 31;
+            this.lstContactsPreference.FormattingEnabled = true;
+            this.lstContactsPreference.Location = new System.Drawing.Point(76, 26);
+            this.lstContactsPreference.Name = "lstContactsPreference";
+            this.lstContactsPreference.Size = new System.Drawing.Size(147, 108);
+            this.lstContactsPreference.TabIndex = 31;
             // 
             // pbProfilePicture
             // 
@@ -422,7 +422,7 @@ namespace ixtaZo
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.PictureBox btnDownOrderFieldsContact;
         private System.Windows.Forms.PictureBox btnUpOrderFieldsContact;
-        private System.Windows.Forms.ListBox lstContactsPrefernce;
+        private System.Windows.Forms.ListBox lstContactsPreference;
         private System.Windows.Forms.GroupBox groupBox11;
         private System.Windows.Forms.TextBox txtPassword;
         private System.Windows.Forms.TextBox txtUserName;

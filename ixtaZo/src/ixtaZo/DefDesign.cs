@@ -8,7 +8,7 @@ namespace ixtaZo
 {
     public partial class DefDesign : Form
     {
-        List<ListOfProperties> LanguegeValue;
+        List<ListOfProperties> LanguageValue;
         
         public DefDesign()
         {
@@ -158,7 +158,7 @@ namespace ixtaZo
             StringCollection col = ixtaZo.Properties.Settings.Default.Contact_Fields;
             foreach (string CN in col)
             {
-                lstContactsPrefernce.Items.Add(CN);
+                lstContactsPreference.Items.Add(CN);
             }
         }
 
@@ -170,7 +170,7 @@ namespace ixtaZo
         {
             StringCollection col = new StringCollection();
 
-            foreach (string CN in lstContactsPrefernce.Items)
+            foreach (string CN in lstContactsPreference.Items)
             {
 
                 col.Add(CN);
@@ -310,17 +310,17 @@ namespace ixtaZo
         /// </summary>
         private void btnUpOrderFieldsContact_Click(object sender, EventArgs e)
         {
-            if (lstContactsPrefernce.SelectedIndices.Count > 0)
+            if (lstContactsPreference.SelectedIndices.Count > 0)
             {
-                int index = lstContactsPrefernce.SelectedIndex;
+                int index = lstContactsPreference.SelectedIndex;
                 if (index > 0)
                 {
                     // Items hold strings read from Contact_Fields, so ToString returns the field
                     // name itself.
-                    string temp = lstContactsPrefernce.Items[index - 1].ToString();
-                    lstContactsPrefernce.Items[index - 1] = lstContactsPrefernce.Items[index];
-                    lstContactsPrefernce.Items[index] = temp;
-                    lstContactsPrefernce.SelectedIndex = index - 1;
+                    string temp = lstContactsPreference.Items[index - 1].ToString();
+                    lstContactsPreference.Items[index - 1] = lstContactsPreference.Items[index];
+                    lstContactsPreference.Items[index] = temp;
+                    lstContactsPreference.SelectedIndex = index - 1;
                 }
             }
         }
@@ -331,15 +331,15 @@ namespace ixtaZo
         /// </summary>
         private void btnDownOrderFieldsContact_Click(object sender, EventArgs e)
         {
-            if (lstContactsPrefernce.SelectedIndices.Count > 0)
+            if (lstContactsPreference.SelectedIndices.Count > 0)
             {
-                int index = lstContactsPrefernce.SelectedIndex;
-                if (index < lstContactsPrefernce.Items.Count - 1)
+                int index = lstContactsPreference.SelectedIndex;
+                if (index < lstContactsPreference.Items.Count - 1)
                 {
-                    string temp = lstContactsPrefernce.Items[index + 1].ToString();
-                    lstContactsPrefernce.Items[index + 1] = lstContactsPrefernce.Items[index];
-                    lstContactsPrefernce.Items[index] = temp;
-                    lstContactsPrefernce.SelectedIndex = index + 1;
+                    string temp = lstContactsPreference.Items[index + 1].ToString();
+                    lstContactsPreference.Items[index + 1] = lstContactsPreference.Items[index];
+                    lstContactsPreference.Items[index] = temp;
+                    lstContactsPreference.SelectedIndex = index + 1;
                 }
             }
         }

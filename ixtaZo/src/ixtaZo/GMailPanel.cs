@@ -301,7 +301,7 @@ namespace ixtaZo
         {
         }
 
-        #region FacebookDopdown Menu
+        #region FacebookDropDown Menu
         private void openPhotoAlbumsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (FacebookUser != null)
@@ -340,7 +340,7 @@ namespace ixtaZo
             }
         }
 #endregion
-        #region Skhype ContextMenu
+        #region Skype ContextMenu
         private void skypeCallToolStripMenuItem_Click(object sender, EventArgs e)
         {
             GOTOUrl("skype:" + checkForMissingUserData(CurrentUser, "SkypeID", "skype", true) + "?call");

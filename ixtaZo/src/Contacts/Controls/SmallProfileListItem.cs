@@ -64,28 +64,28 @@ namespace Contacts.Controls
 				pbProfilePicture.Image = Resources.sig_shadow;
 			}
 
-			int coloumn = 1;
+			int column = 1;
 
 			String s = "";
 
 			foreach (string str in ixtaZo.Properties.Settings.Default.Contact_Fields)
 			{
 				// Only three labels exist, so fields after the third filled one are never read.
-				if (coloumn > 3)
+				if (column > 3)
 					return;
 				s = ixtaZo.Connect.GetUserProperty(_user, str);
 				// Empty values take no label, so later fields move up: with fields A, B, C, D and
 				// B empty, the labels show A, C, D.
 				if (s != "")
 				{
-					switch (coloumn)
+					switch (column)
 					{
 						case 1: lblFieldName1.Text = s; break;
 						case 2: lblFieldName2.Text = s; break;
 						case 3: lblFieldName3.Text = s; break;
 						default: return;
 					}
-					coloumn++;
+					column++;
 				}
 			}
 		}
